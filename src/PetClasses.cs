@@ -39,9 +39,14 @@ namespace Pet
         }
         public int Age
         {
-            // DateDiff with DateInterval.Year counts calendar year boundaries crossed, not full
-            // years lived, so a pet born on 31 December reads 1 on 1 January.
-            get { return (int)DateAndTime.DateDiff(DateInterval.Year, mdtBirthDate, DateAndTime.Now); }
+            // Full years lived: DateDiff counts the year boundaries crossed, so one less while this
+            // year's birthday is still ahead.
+            get
+            {
+                DateTime dtNow = DateAndTime.Now;
+                int intAge = (int)DateAndTime.DateDiff(DateInterval.Year, mdtBirthDate, dtNow);
+                return mdtBirthDate.AddYears(intAge) > dtNow ? intAge - 1 : intAge;
+            }
         }
         /// <summary>
         /// Callers holding a Pet reference get the subclass message, because Dog, Cat and

@@ -47,5 +47,11 @@ namespace Pet.Tests
             Assert.Equal("Cat Misty is catching mouse!", Output(cat.CatchMouse));
         }
 
+        [Fact]
+        public void AgeCountsFullYearsLived()
+        {
+            Assert.Equal(3, new Cat(DateTime.Today.AddYears(-3)).Age);
+            Assert.Equal(1, new Dog(DateTime.Today.AddYears(-2).AddDays(1)).Age);
+        }
     }
 }
